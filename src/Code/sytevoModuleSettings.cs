@@ -1,0 +1,4 @@
+namespace Celeste.Mod.sytevo;
+
+public class sytevoModuleSettings : EverestModuleSettings {
+}
